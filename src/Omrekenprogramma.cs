@@ -22,12 +22,16 @@ namespace WindowsApplication1
 
         private void Button1_Click(object sender, EventArgs e)
         {
+            if (!Information.IsNumeric(Euro.Text))
+                return;
             Dollar.Text = Conversions.ToString(Conversions.ToDouble(Euro.Text) * 1.10566d);
             Geschiedenis.Items.Add(Euro.Text + " Euro is " + Dollar.Text + " Dollar");
         }
 
         private void Button2_Click(object sender, EventArgs e)
         {
+            if (!Information.IsNumeric(Dollar.Text))
+                return;
             // The rate is close to, but not exactly, the inverse of 1.10566, so converting back
             // and forth may not return the start value.
             Euro.Text = Conversions.ToString(Conversions.ToDouble(Dollar.Text) * 0.904437169d);

@@ -101,15 +101,18 @@ public class OmrekenprogrammaTests
     }
 
     [Fact]
-    public void AnEmptyFieldThrowsAndAddsNoHistory()
+    public void AnEmptyOrNonNumericAmountConvertsNothingAndAddsNoHistory()
     {
         using (var form = ShowForm())
         {
             form.Euro.Text = "";
             form.Dollar.Text = "5";
-
-            Assert.Throws<InvalidCastException>(() => form.Button1.PerformClick());
+            form.Button1.PerformClick();
             Assert.Equal("5", form.Dollar.Text);
+
+            form.Dollar.Text = "abc";
+            form.Button2.PerformClick();
+            Assert.Equal("", form.Euro.Text);
             Assert.Empty(form.Geschiedenis.Items);
         }
     }
