@@ -6,7 +6,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Diagnostics;
-using System.Threading;
 using Microsoft.VisualBasic.ApplicationServices;
 
 
@@ -43,23 +42,12 @@ namespace WindowsApplication1.My
             {
                 if (!addedHandler)
                 {
-                    object obj = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool lockTaken = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        Monitor.Enter(obj, ref lockTaken);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += new ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        if (lockTaken)
-                        {
-                            Monitor.Exit(obj);
                         }
                     }
                 }
