@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace WindowsApplication1
@@ -86,7 +85,7 @@ namespace WindowsApplication1
                     __ENCList.Capacity = __ENCList.Count;
                 }
 
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
     }

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using System.Runtime.CompilerServices;
 using System;
 using System.CodeDom.Compiler;
 using System.Configuration;
@@ -19,7 +18,7 @@ namespace WindowsApplication1.My
 
         private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [DebuggerNonUserCode()]
         public MySettings()
