@@ -47,9 +47,7 @@ namespace WindowsApplication1
 
         private void Label2_Click(object sender, EventArgs e)
         {
-            string sURL;
-            sURL = "http://www.seltefen.example/";
-            System.Diagnostics.Process.Start(sURL);
+            Process.Start("http://www.seltefen.example/");
         }
 
         private void Button4_Click(object sender, EventArgs e)
